@@ -8,9 +8,9 @@ namespace Microsoft.VisualStudio.Web.PageInspector.Runtime.WebForms
 
     public static class TraceHelpers
     {
-        public static void SetTraceData(object control, object data, int position, int length, bool isLiteral)
+        public static void SetTraceData(System.Web.UI.Control control, object data, int position, int length, bool isLiteral)
         {
-            var id = ((System.Web.UI.Control)control).ID;
+            var id = control.ID;
             Console.WriteLine("{0}{1} {2} {3} {4}", control.GetType(), id == null ? "" : " " + id, position, length, isLiteral);
         }
     }
